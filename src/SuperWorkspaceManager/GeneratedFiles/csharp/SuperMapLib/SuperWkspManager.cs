@@ -201,6 +201,59 @@ namespace SuperWkspManagerLib
         void AfterRefresh();
     }
     
+    [ComVisible(false)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    public interface _DSuperWkspManagerEvents_Event
+    {
+        
+        event _DSuperWkspManagerEvents_ReadyStateChangeEventHandler ReadyStateChange;
+        
+        event _DSuperWkspManagerEvents_MouseDownEventHandler MouseDown;
+        
+        event _DSuperWkspManagerEvents_MouseMoveEventHandler MouseMove;
+        
+        event _DSuperWkspManagerEvents_MouseUpEventHandler MouseUp;
+        
+        event _DSuperWkspManagerEvents_ClickEventHandler Click;
+        
+        event _DSuperWkspManagerEvents_DblClickEventHandler DblClick;
+        
+        event _DSuperWkspManagerEvents_KeyDownEventHandler KeyDown;
+        
+        event _DSuperWkspManagerEvents_KeyPressEventHandler KeyPress;
+        
+        event _DSuperWkspManagerEvents_KeyUpEventHandler KeyUp;
+        
+        event _DSuperWkspManagerEvents_LClickEventHandler LClick;
+        
+        event _DSuperWkspManagerEvents_RClickEventHandler RClick;
+        
+        event _DSuperWkspManagerEvents_LDbClickEventHandler LDbClick;
+        
+        event _DSuperWkspManagerEvents_ActiveTabChangedEventHandler ActiveTabChanged;
+        
+        event _DSuperWkspManagerEvents_BeforeLabelEditEventHandler BeforeLabelEdit;
+        
+        event _DSuperWkspManagerEvents_AfterLabelEditEventHandler AfterLabelEdit;
+        
+        event _DSuperWkspManagerEvents_CollapsedEventHandler Collapsed;
+        
+        event _DSuperWkspManagerEvents_ExpandedEventHandler Expanded;
+        
+        event _DSuperWkspManagerEvents_NodeCheckEventHandler NodeCheck;
+        
+        event _DSuperWkspManagerEvents_NodeClickEventHandler NodeClick;
+        
+        event _DSuperWkspManagerEvents_AfterRefreshEventHandler AfterRefresh;
+    }
+    
+    [ComImport]
+    [CoClass(typeof(SuperWkspManagerClass))]
+    [Guid("B469A135-5BC9-42FF-9805-7A76FE671304")]
+    public interface SuperWkspManager : _DSuperWkspManager, _DSuperWkspManagerEvents_Event
+    {
+    }
+    
     [ComImport]
     [TypeLibType(TypeLibTypeFlags.FControl | TypeLibTypeFlags.FLicensed | TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
@@ -224,5 +277,45 @@ namespace SuperWkspManagerLib
         [DispId(-552)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern void AboutBox();
+        
+        public virtual extern event _DSuperWkspManagerEvents_ReadyStateChangeEventHandler ReadyStateChange;
+        
+        public virtual extern event _DSuperWkspManagerEvents_MouseDownEventHandler MouseDown;
+        
+        public virtual extern event _DSuperWkspManagerEvents_MouseMoveEventHandler MouseMove;
+        
+        public virtual extern event _DSuperWkspManagerEvents_MouseUpEventHandler MouseUp;
+        
+        public virtual extern event _DSuperWkspManagerEvents_ClickEventHandler Click;
+        
+        public virtual extern event _DSuperWkspManagerEvents_DblClickEventHandler DblClick;
+        
+        public virtual extern event _DSuperWkspManagerEvents_KeyDownEventHandler KeyDown;
+        
+        public virtual extern event _DSuperWkspManagerEvents_KeyPressEventHandler KeyPress;
+        
+        public virtual extern event _DSuperWkspManagerEvents_KeyUpEventHandler KeyUp;
+        
+        public virtual extern event _DSuperWkspManagerEvents_LClickEventHandler LClick;
+        
+        public virtual extern event _DSuperWkspManagerEvents_RClickEventHandler RClick;
+        
+        public virtual extern event _DSuperWkspManagerEvents_LDbClickEventHandler LDbClick;
+        
+        public virtual extern event _DSuperWkspManagerEvents_ActiveTabChangedEventHandler ActiveTabChanged;
+        
+        public virtual extern event _DSuperWkspManagerEvents_BeforeLabelEditEventHandler BeforeLabelEdit;
+        
+        public virtual extern event _DSuperWkspManagerEvents_AfterLabelEditEventHandler AfterLabelEdit;
+        
+        public virtual extern event _DSuperWkspManagerEvents_CollapsedEventHandler Collapsed;
+        
+        public virtual extern event _DSuperWkspManagerEvents_ExpandedEventHandler Expanded;
+        
+        public virtual extern event _DSuperWkspManagerEvents_NodeCheckEventHandler NodeCheck;
+        
+        public virtual extern event _DSuperWkspManagerEvents_NodeClickEventHandler NodeClick;
+        
+        public virtual extern event _DSuperWkspManagerEvents_AfterRefreshEventHandler AfterRefresh;
     }
 }
