@@ -201,6 +201,7 @@ namespace SuperWkspManagerLib
         void AfterRefresh();
     }
     
+    [ComEventInterface(typeof(_DSuperWkspManagerEvents), typeof(_DSuperWkspManagerEvents_EventProvider))]
     [ComVisible(false)]
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface _DSuperWkspManagerEvents_Event
