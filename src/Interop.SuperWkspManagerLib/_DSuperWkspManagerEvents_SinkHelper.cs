@@ -34,25 +34,25 @@ namespace SuperWkspManagerLib
                 this.m_ReadyStateChangeDelegate();
             }
         }
-        public void MouseDown(short a, short b, int c, int d)
+        public void MouseDown(short Button, short Shift, int x, int y)
         {
             if ((this.m_MouseDownDelegate != null))
             {
-                this.m_MouseDownDelegate(a, b, c, d);
+                this.m_MouseDownDelegate(Button, Shift, x, y);
             }
         }
-        public void MouseMove(short a, short b, int c, int d)
+        public void MouseMove(short Button, short Shift, int x, int y)
         {
             if ((this.m_MouseMoveDelegate != null))
             {
-                this.m_MouseMoveDelegate(a, b, c, d);
+                this.m_MouseMoveDelegate(Button, Shift, x, y);
             }
         }
-        public void MouseUp(short a, short b, int c, int d)
+        public void MouseUp(short Button, short Shift, int x, int y)
         {
             if ((this.m_MouseUpDelegate != null))
             {
-                this.m_MouseUpDelegate(a, b, c, d);
+                this.m_MouseUpDelegate(Button, Shift, x, y);
             }
         }
         public void Click()
@@ -69,95 +69,95 @@ namespace SuperWkspManagerLib
                 this.m_DblClickDelegate();
             }
         }
-        public void KeyDown(ref short a, short b)
+        public void KeyDown(ref short KeyCode, short Shift)
         {
             if ((this.m_KeyDownDelegate != null))
             {
-                this.m_KeyDownDelegate(ref a, b);
+                this.m_KeyDownDelegate(ref KeyCode, Shift);
             }
         }
-        public void KeyPress(ref short a)
+        public void KeyPress(ref short KeyAscii)
         {
             if ((this.m_KeyPressDelegate != null))
             {
-                this.m_KeyPressDelegate(ref a);
+                this.m_KeyPressDelegate(ref KeyAscii);
             }
         }
-        public void KeyUp(ref short a, short b)
+        public void KeyUp(ref short KeyCode, short Shift)
         {
             if ((this.m_KeyUpDelegate != null))
             {
-                this.m_KeyUpDelegate(ref a, b);
+                this.m_KeyUpDelegate(ref KeyCode, Shift);
             }
         }
-        public void LClick(SuperMapLib.seSelectedItemFlag a, string b, string c)
+        public void LClick(SuperMapLib.seSelectedItemFlag nFlag, string strSelected, string strParent)
         {
             if ((this.m_LClickDelegate != null))
             {
-                this.m_LClickDelegate(a, b, c);
+                this.m_LClickDelegate(nFlag, strSelected, strParent);
             }
         }
-        public void RClick(SuperMapLib.seSelectedItemFlag a, string b, string c)
+        public void RClick(SuperMapLib.seSelectedItemFlag nFlag, string strSelected, string strParent)
         {
             if ((this.m_RClickDelegate != null))
             {
-                this.m_RClickDelegate(a, b, c);
+                this.m_RClickDelegate(nFlag, strSelected, strParent);
             }
         }
-        public void LDbClick(SuperMapLib.seSelectedItemFlag a, string b, string c)
+        public void LDbClick(SuperMapLib.seSelectedItemFlag nFlag, string strSelected, string strParent)
         {
             if ((this.m_LDbClickDelegate != null))
             {
-                this.m_LDbClickDelegate(a, b, c);
+                this.m_LDbClickDelegate(nFlag, strSelected, strParent);
             }
         }
-        public void ActiveTabChanged(int a)
+        public void ActiveTabChanged(int Index)
         {
             if ((this.m_ActiveTabChangedDelegate != null))
             {
-                this.m_ActiveTabChangedDelegate(a);
+                this.m_ActiveTabChangedDelegate(Index);
             }
         }
-        public void BeforeLabelEdit(ref bool a)
+        public void BeforeLabelEdit(ref bool bCancel)
         {
             if ((this.m_BeforeLabelEditDelegate != null))
             {
-                this.m_BeforeLabelEditDelegate(ref a);
+                this.m_BeforeLabelEditDelegate(ref bCancel);
             }
         }
-        public void AfterLabelEdit(ref bool a, string b)
+        public void AfterLabelEdit(ref bool bCancel, string strNewString)
         {
             if ((this.m_AfterLabelEditDelegate != null))
             {
-                this.m_AfterLabelEditDelegate(ref a, b);
+                this.m_AfterLabelEditDelegate(ref bCancel, strNewString);
             }
         }
-        public void Collapsed(SuperMapLib.soTreeNode a)
+        public void Collapsed(SuperMapLib.soTreeNode objNode)
         {
             if ((this.m_CollapsedDelegate != null))
             {
-                this.m_CollapsedDelegate(a);
+                this.m_CollapsedDelegate(objNode);
             }
         }
-        public void Expanded(SuperMapLib.soTreeNode a)
+        public void Expanded(SuperMapLib.soTreeNode objNode)
         {
             if ((this.m_ExpandedDelegate != null))
             {
-                this.m_ExpandedDelegate(a);
+                this.m_ExpandedDelegate(objNode);
             }
         }
-        public void NodeCheck(SuperMapLib.soTreeNode a)
+        public void NodeCheck(SuperMapLib.soTreeNode objNode)
         {
             if ((this.m_NodeCheckDelegate != null))
             {
-                this.m_NodeCheckDelegate(a);
+                this.m_NodeCheckDelegate(objNode);
             }
         }
-        public void NodeClick(SuperMapLib.soTreeNode a)
+        public void NodeClick(SuperMapLib.soTreeNode objNode)
         {
             if ((this.m_NodeClickDelegate != null))
             {
-                this.m_NodeClickDelegate(a);
+                this.m_NodeClickDelegate(objNode);
             }
         }
         public void AfterRefresh()
